@@ -161,7 +161,7 @@ namespace MsnRobot
                 {
                     // Quantities are summed per dish name, so rows for the same dish from
                     // different customers add up, e.g. 2 + 1 gives 3.
-                    sum[row.品名] = (sum.Contains(row.品名) ? (int)sum[row.品名] : 0) + row.数量;
+                    sum[row.品名] = (sum.Contains(row.品名) ? (long)sum[row.品名] : 0) + row.数量;
                     total += row.金额;
                     // Notes from several rows by the same customer are joined with a space into
                     // one line.

@@ -33,8 +33,8 @@ namespace Order
             get
             {
                 // The file name changes with the date and its short format, so each day starts a
-                // new order file.
-                return "订单" + DateTime.Now.Date.ToShortDateString() + ".xml";
+                // new order file; '/' becomes '-' so the name stays one file in the working folder.
+                return "订单" + DateTime.Now.Date.ToShortDateString().Replace('/', '-') + ".xml";
             }
         }
         private static DS Load订单()
