@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Net.Sockets;
 using System.Text;
-using MsnRobot;
 using Order;
 using Xunit;
 
@@ -82,7 +81,7 @@ namespace MsnRobot.Tests
 
         private static string[] Lines(string reply)
         {
-            return reply.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            return reply.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Select(l => l.TrimEnd()).ToArray();
         }
 
         [Fact]
@@ -110,8 +109,8 @@ namespace MsnRobot.Tests
             File.Delete("菜单.xml");
             using (Contact alice = new Contact("alice@example.com"))
                 Assert.Equal(new[] { "0 鱼香肉丝\t8.8" }, Lines(alice.Ask("menu")));
-            Assert.Equal(1, OrderHelper.Load菜单().Count);
             Assert.True(File.Exists("菜单.xml"));
+            Assert.Equal(1, OrderHelper.Load菜单().Count);
         }
 
         [Fact]
@@ -120,7 +119,7 @@ namespace MsnRobot.Tests
             using (Contact alice = new Contact("alice@example.com"))
             {
                 alice.Ask("order 1,2");
-                Assert.Equal(new[] { "麻婆豆腐 3 27" }, Lines(alice.Ask("order 1")).Select(l => l.TrimEnd()));
+                Assert.Equal(new[] { "麻婆豆腐 3 27" }, Lines(alice.Ask("order 1")));
                 DS.订单明细Row stored = OrderHelper.FindOrder("alice@example.com").Single();
                 Assert.Equal(3u, stored.数量);
                 Assert.Equal(27, stored.金额);
@@ -150,7 +149,7 @@ namespace MsnRobot.Tests
                 Assert.Equal(new[] { "Not found" }, Lines(bob.Ask("order")));
                 alice.Ask("order 0");
                 bob.Ask("order 2,4");
-                Assert.Equal(new[] { "宫保鸡丁 1 12.5" }, Lines(alice.Ask("order")).Select(l => l.TrimEnd()));
+                Assert.Equal(new[] { "宫保鸡丁 1 12.5" }, Lines(alice.Ask("order")));
             }
         }
 
@@ -164,7 +163,7 @@ namespace MsnRobot.Tests
                 alice.Ask("order 0");
                 bob.Ask("order 1,2");
                 Assert.Equal(new[] { "alice@example.com 宫保鸡丁 1 12.5", "bob@example.com 麻婆豆腐 2 18" },
-                    Lines(bob.Ask("list")).Select(l => l.TrimEnd()));
+                    Lines(bob.Ask("list")));
             }
         }
 
