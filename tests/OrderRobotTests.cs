@@ -51,6 +51,23 @@ namespace MsnRobot.Tests
             return Encoding.UTF8.GetString(reply.ToArray());
         }
 
+        // Reads replies until the given number of whole lines that are not empty has arrived.
+        public string Read(int lines)
+        {
+            MemoryStream reply = new MemoryStream();
+            byte[] buffer = new byte[4096];
+            string text = "";
+            while (!text.EndsWith("\n") || text.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Length < lines)
+            {
+                int read = client.GetStream().Read(buffer, 0, buffer.Length);
+                if (read == 0)
+                    break;
+                reply.Write(buffer, 0, read);
+                text = Encoding.UTF8.GetString(reply.ToArray());
+            }
+            return text;
+        }
+
         public void Dispose()
         {
             client.Close();
@@ -114,6 +131,18 @@ namespace MsnRobot.Tests
         }
 
         [Fact]
+        public void MenuIsMadeOnceWhenSeveralContactsAskForItAtOnce()
+        {
+            File.Delete("菜单.xml");
+            Contact[] contacts = Enumerable.Range(0, 4).Select(i => new Contact(i + "@example.com")).ToArray();
+            foreach (Contact contact in contacts)
+                contact.Send("menu");
+            foreach (Contact contact in contacts)
+                using (contact)
+                    Assert.Equal(new[] { "0 鱼香肉丝\t8.8" }, Lines(contact.Read(1)));
+        }
+
+        [Fact]
         public void OrderAddsPortionsAndRemovesALineThatReachesZero()
         {
             using (Contact alice = new Contact("alice@example.com"))
@@ -126,6 +155,36 @@ namespace MsnRobot.Tests
                 Assert.Equal(new[] { "Not found" }, Lines(alice.Ask("order 1,-3")));
                 Assert.Empty(OrderHelper.FindOrder(null));
             }
+        }
+
+        [Fact]
+        public void OrderNeverTakesAQuantityBelowZero()
+        {
+            using (Contact alice = new Contact("alice@example.com"))
+            {
+                Assert.Equal(new[] { "Not found" }, Lines(alice.Ask("order 0,-1")));
+                alice.Ask("order 1,2");
+                Assert.Equal(new[] { "Not found" }, Lines(alice.Ask("order 1,-5")));
+                Assert.Empty(OrderHelper.FindOrder(null));
+            }
+        }
+
+        [Fact]
+        public void OrderKeepsSeveralDishLinesOfOneDateWhenConstraintsAreChecked()
+        {
+            DS ds = new DS();
+            ds.订单.Add订单Row(DateTime.Today, "alice@example.com", "alice@example.com", 0);
+            foreach (string dish in new[] { "宫保鸡丁", "米饭" })
+            {
+                ds.菜单.Add菜单Row(dish, 1);
+                DS.订单明细Row row = ds.订单明细.New订单明细Row();
+                row.品名 = dish;
+                row.日期 = DateTime.Today;
+                row.客户 = "alice@example.com";
+                ds.订单明细.Rows.Add(row);
+            }
+            ds.EnforceConstraints = true;
+            Assert.Equal(2, ds.订单明细.Count);
         }
 
         [Fact]
@@ -164,6 +223,23 @@ namespace MsnRobot.Tests
                 bob.Ask("order 1,2");
                 Assert.Equal(new[] { "alice@example.com 宫保鸡丁 1 12.5", "bob@example.com 麻婆豆腐 2 18" },
                     Lines(bob.Ask("list")));
+            }
+        }
+
+        [Fact]
+        public void ListWhileOrdersAreSavedLosesNoReplyAndNoOrder()
+        {
+            using (Contact alice = new Contact("alice@example.com"))
+            using (Contact bob = new Contact("bob@example.com"))
+            {
+                alice.Ask("order 0");
+                for (int i = 0; i < 200; i++)
+                {
+                    alice.Send("order 0");
+                    bob.Send("list");
+                }
+                Assert.All(Lines(bob.Read(200)), line => Assert.StartsWith("alice@example.com 宫保鸡丁 ", line));
+                Assert.Equal("宫保鸡丁 201 2512.5", Lines(alice.Read(200)).Last());
             }
         }
 

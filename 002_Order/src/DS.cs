@@ -1245,12 +1245,7 @@ namespace Order {
                                 this.column品名,
                                 this.column日期,
                                 this.column客户}, false));
-                // This constraint makes 日期 unique on its own within this table. Two detail rows
-                // may not share a date, even for different dishes or customers.
-                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {
-                                this.column日期}, false));
                 this.column品名.AllowDBNull = false;
-                this.column日期.Unique = true;
                 this.ExtendedProperties.Add("Generator_RowClassName", "订单明细Row");
                 this.ExtendedProperties.Add("Generator_RowEvArgName", "订单明细RowChangeEvent");
                 this.ExtendedProperties.Add("Generator_RowEvHandlerName", "订单明细RowChangeEventHandler");

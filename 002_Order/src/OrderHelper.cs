@@ -12,18 +12,22 @@ namespace Order
 
         public static DS.菜单DataTable Load菜单()
         {
-            DS.菜单DataTable dt菜单 = new DS.菜单DataTable();
-            if (File.Exists(FILE_菜单))
-                dt菜单.ReadXml(FILE_菜单);
-            else
+            // Order's lock, so two first calls never write and read a missing menu at once.
+            lock (typeof(OrderHelper))
             {
-                DS.菜单Row row = dt菜单.New菜单Row();
-                row.品名 = "鱼香肉丝";
-                row.价格 = 8.8;
-                dt菜单.Rows.Add(row);
-                dt菜单.WriteXml(FILE_菜单);
+                DS.菜单DataTable dt菜单 = new DS.菜单DataTable();
+                if (File.Exists(FILE_菜单))
+                    dt菜单.ReadXml(FILE_菜单);
+                else
+                {
+                    DS.菜单Row row = dt菜单.New菜单Row();
+                    row.品名 = "鱼香肉丝";
+                    row.价格 = 8.8;
+                    dt菜单.Rows.Add(row);
+                    dt菜单.WriteXml(FILE_菜单);
+                }
+                return dt菜单;
             }
-            return dt菜单;
         }
         #endregion
         #region 订单的读取与保存
@@ -86,9 +90,9 @@ namespace Order
                 if (rows.Length > 0)
                 {
                     row订单明细 = rows[0] as DS.订单明细Row;
-                    // Adding a negative count as uint wraps around, so it lowers the quantity: 3 +
-                    // (uint)(-1) gives 2.
-                    row订单明细.数量 += (uint)count;
+                    // A negative count lowers the quantity: 3 + (-1) gives 2, and lowering past
+                    // zero leaves 0, so the line is removed below.
+                    row订单明细.数量 = (uint)Math.Max(0, row订单明细.数量 + count);
                 }
                 else
                 {
@@ -96,7 +100,7 @@ namespace Order
                     row订单明细 = ds订单.订单明细.New订单明细Row();
                     ds订单.订单明细.Rows.Add(row订单明细);
                     row订单明细.品名 = dtGoods[gIndex].品名;
-                    row订单明细.数量 = (uint)count;
+                    row订单明细.数量 = (uint)Math.Max(0, count);
                     row订单明细.客户 = mail;
 
                 }
@@ -118,10 +122,14 @@ namespace Order
         /// <returns></returns>
         public static DS.订单明细Row[] FindOrder(String name)
         {
-            DS ds订单 = Load订单();
-            // An empty filter makes Select return every line.
-            String filter=name==null?"":String.Format("客户='{0}'",EscapeFilterValue(name));
-            return ds订单.订单明细.Select(filter) as DS.订单明细Row[];
+            // The same lock as Order's, so the file is never read while it is being saved.
+            lock (typeof(OrderHelper))
+            {
+                DS ds订单 = Load订单();
+                // An empty filter makes Select return every line.
+                String filter=name==null?"":String.Format("客户='{0}'",EscapeFilterValue(name));
+                return ds订单.订单明细.Select(filter) as DS.订单明细Row[];
+            }
         }
     }
 }

@@ -16,13 +16,13 @@ namespace MsnRobot.Properties {
             get {
                 if ((global::MsnRobot.Properties.Settings.m_Value == null)) {
                     global::System.Threading.Monitor.Enter(global::MsnRobot.Properties.Settings.m_SyncObject);
-                    if ((global::MsnRobot.Properties.Settings.m_Value == null)) {
-                        try {
+                    try {
+                        if ((global::MsnRobot.Properties.Settings.m_Value == null)) {
                             global::MsnRobot.Properties.Settings.m_Value = new Settings();
                         }
-                        finally {
-                            global::System.Threading.Monitor.Exit(global::MsnRobot.Properties.Settings.m_SyncObject);
-                        }
+                    }
+                    finally {
+                        global::System.Threading.Monitor.Exit(global::MsnRobot.Properties.Settings.m_SyncObject);
                     }
                 }
                 return global::MsnRobot.Properties.Settings.m_Value;
