@@ -22,8 +22,7 @@ namespace MsnRobot.Properties
             {
                 if (object.ReferenceEquals(_resMgr, null))
                 {
-                    ResourceManager manager2 = new ResourceManager("Resources", typeof(Resources).Assembly);
-                    _resMgr = manager2;
+                    _resMgr = new ResourceManager("Resources", typeof(Resources).Assembly);
                 }
                 return _resMgr;
             }
